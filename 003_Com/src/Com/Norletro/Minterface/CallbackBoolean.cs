@@ -1,0 +1,122 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Norletro.Minterface
+{
+    /// <summary>
+    /// Java objects implementing CallbackBoolean are wrapped by ICallbackBooleanInvoker when they
+    /// reach managed code.
+    /// </summary>
+    [Register ("com/norletro/minterface/CallbackBoolean", "", "Com.Norletro.Minterface.ICallbackBooleanInvoker")]
+    public interface ICallbackBoolean : IJavaObject, IDisposable, IJavaPeerable
+    {
+        /// <summary>
+        /// The handler string names the static method that supplies the native delegate when Java
+        /// calls callback(Z)V on a managed implementation.
+        /// </summary>
+        [Register ("callback", "(Z)V", "GetCallback_ZHandler:Com.Norletro.Minterface.ICallbackBooleanInvoker, CallbackLibBinding")]
+        void Callback (bool p0);
+    }
+
+    [Register ("com/norletro/minterface/CallbackBoolean", DoNotGenerateAcw = true)]
+    internal class ICallbackBooleanInvoker : Java.Lang.Object, ICallbackBoolean
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/norletro/minterface/CallbackBoolean", typeof (ICallbackBooleanInvoker));
+
+        static Delegate cb_callback_Z;
+
+        nint class_ref;
+        nint id_callback_Z;
+
+        static nint java_class_ref {
+            get {
+                return _members.JniPeerType.PeerReference.Handle;
+            }
+        }
+
+        [DebuggerBrowsable (DebuggerBrowsableState.Never)]
+        [EditorBrowsable (EditorBrowsableState.Never)]
+        public override JniPeerMembers JniPeerMembers {
+            get {
+                return _members;
+            }
+        }
+
+        [DebuggerBrowsable (DebuggerBrowsableState.Never)]
+        [EditorBrowsable (EditorBrowsableState.Never)]
+        protected override nint ThresholdClass {
+            get {
+                return class_ref;
+            }
+        }
+
+        [DebuggerBrowsable (DebuggerBrowsableState.Never)]
+        [EditorBrowsable (EditorBrowsableState.Never)]
+        protected override Type ThresholdType {
+            get {
+                return _members.ManagedPeerType;
+            }
+        }
+
+        public static ICallbackBoolean GetObject (nint handle, JniHandleOwnership transfer)
+        {
+            return Java.Lang.Object.GetObject<ICallbackBoolean> (handle, transfer);
+        }
+
+        static nint Validate (nint handle)
+        {
+            // Throws before the base constructor takes the handle if the Java object does not
+            // implement CallbackBoolean.
+            if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+                throw new InvalidCastException ("Unable to convert instance of type '" + JNIEnv.GetClassNameFromInstance (handle) + "' to type 'com.norletro.minterface.CallbackBoolean'.");
+            return handle;
+        }
+
+        protected override void Dispose (bool disposing)
+        {
+            // This instance owns the class global reference; zeroing it after deletion stops a
+            // second Dispose from deleting it again.
+            if (class_ref != IntPtr.Zero)
+                JNIEnv.DeleteGlobalRef (class_ref);
+            class_ref = IntPtr.Zero;
+            base.Dispose (disposing);
+        }
+
+        public ICallbackBooleanInvoker (nint handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+        {
+            // A global reference is kept because the local one is only valid until the current
+            // native frame returns.
+            nint local_ref = JNIEnv.GetObjectClass (Handle);
+            class_ref = JNIEnv.NewGlobalRef (local_ref);
+            JNIEnv.DeleteLocalRef (local_ref);
+        }
+
+        static Delegate GetCallback_ZHandler ()
+        {
+            // Created once and shared by every instance.
+            if (cb_callback_Z == null)
+                cb_callback_Z = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPZ_V (n_Callback_Z));
+            return cb_callback_Z;
+        }
+
+        static void n_Callback_Z (nint jnienv, nint native__this, bool p0)
+        {
+            // Java still owns the incoming reference, so it is not released here.
+            var __this = Java.Lang.Object.GetObject<ICallbackBoolean> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            __this.Callback (p0);
+        }
+
+        public unsafe void Callback (bool p0)
+        {
+            // Looked up once per instance, on the object's runtime class.
+            if (id_callback_Z == IntPtr.Zero)
+                id_callback_Z = JNIEnv.GetMethodID (class_ref, "callback", "(Z)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            JNIEnv.CallVoidMethod (Handle, id_callback_Z, __args);
+        }
+    }
+}
