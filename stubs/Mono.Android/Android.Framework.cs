@@ -1,0 +1,52 @@
+// Stand-in for Mono.Android's bindings of the Android framework classes that the parts touch: managed peers of
+// the Java-side framework classes in the JavaSide project.
+using System;
+using Android.Runtime;
+using Java.Interop;
+using StandIn;
+
+namespace Android.Content {
+
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	public abstract class Context : Java.Lang.Object {
+		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	/// <summary>The concrete wrapper for a Context whose own class has no binding.</summary>
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	sealed class ContextInvoker (IntPtr handle, JniHandleOwnership transfer) : Context (handle, transfer);
+
+	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
+	public class Intent : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/Intent", typeof (Intent));
+
+		public Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public Intent () : base (Jvm.NewLocalRef (Jvm.New (_members.JniPeerType.Class)), JniHandleOwnership.TransferLocalRef) { }
+	}
+
+	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
+	public abstract class BroadcastReceiver : Java.Lang.Object {
+		protected BroadcastReceiver (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public abstract void OnReceive (Context? context, Intent? intent);
+	}
+}
+
+namespace Android.App {
+
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public class Activity : Content.Context {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/Activity", typeof (Activity));
+
+		public Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public Activity () : base (Jvm.NewLocalRef (Jvm.New (_members.JniPeerType.Class)), JniHandleOwnership.TransferLocalRef) { }
+	}
+
+	public static class Application {
+		/// <summary>The application's context, as the process's ActivityThread holds it.</summary>
+		public static Content.Context Context
+			=> Java.Lang.Object.GetObject<Content.Context> (Jvm.NewLocalRef (Jvm.CallStatic ("android/app/ActivityThread", "currentApplication", "()Landroid/app/Application;")), JniHandleOwnership.TransferLocalRef)!;
+	}
+}
