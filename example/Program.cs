@@ -1,9 +1,12 @@
 // Uses the parts as an app would, against the stand-in runtime and Java side (see README).
 using System;
 using Android.App;
+using Com.Norletro.Adbxamarin.Adb;
+using Com.Norletro.Minterface;
 using Com.Norletro.Notificationlib;
 using AlarmManager = JavaSide.Android.AlarmManager;
 using NotificationManager = JavaSide.Android.NotificationManager;
+using AdbDevice = JavaSide.Norletro.Adbxamarin.AdbDevice;
 
 var push = PushNotifications.GetInstance (Application.Context)!;
 push.NotificationOptions ("news", 1, true, true, 17, 23);
@@ -17,3 +20,22 @@ foreach (var n in NotificationManager.Instance.Posted)
 push.CancelNotifications ();
 push.StopNotificationTimeIntervalTrigger ();
 Console.WriteLine ($"Library build: {(Com.Norletro.Notificationlib.BuildConfig.Debug ? "debug" : "release")}");
+
+var adb = AdbPublicClasses.Instance!;
+var print = new Print ();
+adb.Setup (Application.Context, "Tablet", 5555);
+adb.OnAdbPairing (Application.Context);
+adb.GetPairingPort (print);
+Console.WriteLine ($"The device shows pairing code {AdbDevice.Instance.PairingCode}.");
+adb.Pair (AdbDevice.Instance.PairingPort, AdbDevice.Instance.PairingCode, print);
+adb.AutoConnect (print);
+adb.ExecuteCommandShell ("echo shell says hello", print);
+adb.Disconnect (print);
+adb.Shutdown ();
+
+/// <summary>Prints what the ADB part calls back with.</summary>
+sealed class Print : Java.Lang.Object, ICallbackString, ICallbackInteger, ICallbackBoolean {
+	public void Callback (string? p0) => Console.WriteLine (p0?.TrimEnd ());
+	public void Callback (int p0) => Console.WriteLine ($"Pairing port: {p0}");
+	public void Callback (bool p0) => Console.WriteLine ($"Disconnected: {p0}");
+}
