@@ -1,5 +1,6 @@
-// Stand-in for Mono.Android's bindings of the Android framework classes that the parts touch: managed peers of
-// the Java-side framework classes in the JavaSide project.
+// Stand-in for Mono.Android's bindings of the Android framework classes that the parts touch (Context, Intent,
+// BroadcastReceiver, Activity, Application, Bundle, View, Uri): managed peers of the Java-side framework classes in
+// the JavaSide project.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -48,5 +49,29 @@ namespace Android.App {
 		/// <summary>The application's context, as the process's ActivityThread holds it.</summary>
 		public static Content.Context Context
 			=> Java.Lang.Object.GetObject<Content.Context> (Jvm.NewLocalRef (Jvm.CallStatic ("android/app/ActivityThread", "currentApplication", "()Landroid/app/Application;")), JniHandleOwnership.TransferLocalRef)!;
+	}
+}
+
+namespace Android.OS {
+
+	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
+	public sealed class Bundle : Java.Lang.Object {
+		public Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Views {
+
+	[Register ("android/view/View", DoNotGenerateAcw = true)]
+	public class View : Java.Lang.Object {
+		public View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Net {
+
+	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
+	public class Uri : Java.Lang.Object {
+		public Uri (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-in for the Android framework on the Java side: the application context, activities, intents, broadcast
-// receivers, and the system's alarm and notification services, which keep their state where a test can read it.
+// receivers, bundles, views and URIs, and the system's alarm and notification services, which keep their state
+// where a test can read it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -44,6 +45,15 @@ namespace JavaSide.Android {
 		public string? getStringExtra (string name) => Extras.GetValueOrDefault (name) as string;
 		public string? []? getStringArrayExtra (string name) => Extras.GetValueOrDefault (name) as string? [];
 	}
+
+	[JavaClass ("android/os/Bundle")]
+	public sealed class Bundle : JObject { }
+
+	[JavaClass ("android/view/View")]
+	public class View : JObject { }
+
+	[JavaClass ("android/net/Uri")]
+	public class Uri : JObject { }
 
 	[JavaClass ("android/content/BroadcastReceiver")]
 	public abstract class BroadcastReceiver : JObject {
