@@ -17,3 +17,24 @@ foreach (var n in NotificationManager.Instance.Posted)
 push.CancelNotifications ();
 push.StopNotificationTimeIntervalTrigger ();
 Console.WriteLine ($"Library build: {(Com.Norletro.Notificationlib.BuildConfig.Debug ? "debug" : "release")}");
+
+// Shizuku: the stand-in service is installed; the app launches it, asks for the permission (the user grants it),
+// binds the user service and writes and reads a file through it.
+var device = JavaSide.Norletro.Shizuku.ShizukuService.Instance;
+device.Installed = true;
+var shizuku = Com.Norletro.Shizuku.ShizukuExtenPublicClasses.GetInstance (Application.Context)!;
+shizuku.LaunchShizukuApp ();
+var told = new Told ();
+shizuku.GrantShizkuPermission (new Activity (), told);
+device.Answer (true);
+shizuku.OnShizukuBind (told);
+var files = shizuku.IFileShizuku;
+var note = System.IO.Path.Combine (System.IO.Path.GetTempPath (), $"shizuku-example-{Environment.ProcessId}.txt");
+files.WriteFileBytes (note, "written through the Shizuku file service");
+Console.WriteLine ($"{files.GetName (note)}: {files.ReadFileBytes (note, "UTF-8")}");
+files.Delete (note);
+
+sealed class Told : Java.Lang.Object, Com.Norletro.Minterface.ICallbackString, Com.Norletro.Minterface.ICallbackBoolean {
+	public void Callback (string? p0) => Console.WriteLine ($"Shizuku permission: {p0}");
+	public void Callback (bool p0) => Console.WriteLine ($"Shizuku user service bound: {p0}");
+}
