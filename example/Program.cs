@@ -33,9 +33,24 @@ adb.ExecuteCommandShell ("echo shell says hello", print);
 adb.Disconnect (print);
 adb.Shutdown ();
 
-/// <summary>Prints what the ADB part calls back with.</summary>
+// Shizuku: the stand-in service is installed; the app launches it, asks for the permission (the user grants it),
+// binds the user service and writes and reads a file through it.
+var device = JavaSide.Norletro.Shizuku.ShizukuService.Instance;
+device.Installed = true;
+var shizuku = Com.Norletro.Shizuku.ShizukuExtenPublicClasses.GetInstance (Application.Context)!;
+shizuku.LaunchShizukuApp ();
+shizuku.GrantShizkuPermission (new Activity (), print);
+device.Answer (true);
+shizuku.OnShizukuBind (print);
+var files = shizuku.IFileShizuku;
+var note = System.IO.Path.Combine (System.IO.Path.GetTempPath (), $"shizuku-example-{Environment.ProcessId}.txt");
+files.WriteFileBytes (note, "written through the Shizuku file service");
+Console.WriteLine ($"{files.GetName (note)}: {files.ReadFileBytes (note, "UTF-8")}");
+files.Delete (note);
+
+/// <summary>Prints what the parts call back with.</summary>
 sealed class Print : Java.Lang.Object, ICallbackString, ICallbackInteger, ICallbackBoolean {
 	public void Callback (string? p0) => Console.WriteLine (p0?.TrimEnd ());
 	public void Callback (int p0) => Console.WriteLine ($"Pairing port: {p0}");
-	public void Callback (bool p0) => Console.WriteLine ($"Disconnected: {p0}");
+	public void Callback (bool p0) => Console.WriteLine ($"Done: {p0}");
 }

@@ -304,20 +304,22 @@ namespace StandIn {
 
 		static Dictionary<string, List<Type>>? bound;
 
+		static Jvm () => AppDomain.CurrentDomain.AssemblyLoad += (_, _) => { lock (gate) bound = null; };
+
 		/// <summary>The managed types that bind a Java class or interface, by its JNI name.</summary>
 		internal static IReadOnlyList<Type> BoundTypes (string jniName)
 		{
 			lock (gate) {
 				if (bound == null) {
-					bound = new ();
-					AppDomain.CurrentDomain.AssemblyLoad += (_, e) => { lock (gate) bound = null; };
+					var map = new Dictionary<string, List<Type>> ();
 					foreach (var a in AppDomain.CurrentDomain.GetAssemblies ())
 						foreach (var t in TypesOf (a))
 							if (Registration (t) is { } r) {
-								if (!bound.TryGetValue (r.Name, out var list))
-									bound [r.Name] = list = new ();
+								if (!map.TryGetValue (r.Name, out var list))
+									map [r.Name] = list = new ();
 								list.Add (t);
 							}
+					bound = map;
 				}
 				return bound.TryGetValue (jniName, out var l) ? l : Array.Empty<Type> ();
 			}
