@@ -56,7 +56,15 @@ namespace Android.OS {
 
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
 	public sealed class Bundle : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Bundle", typeof (Bundle));
+
 		public Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public Bundle () : base (Jvm.NewLocalRef (Jvm.New (_members.JniPeerType.Class)), JniHandleOwnership.TransferLocalRef) { }
+
+		public string? GetString (string? key) => (string?) Jvm.Call (Jvm.Deref (Handle)!, "getString", "(Ljava/lang/String;)Ljava/lang/String;", key);
+
+		public void PutString (string? key, string? value) => Jvm.Call (Jvm.Deref (Handle)!, "putString", "(Ljava/lang/String;Ljava/lang/String;)V", key, value);
 	}
 }
 
@@ -64,7 +72,12 @@ namespace Android.Views {
 
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public class View : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/View", typeof (View));
+
 		public View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public View (Content.Context? context)
+			: base (Jvm.NewLocalRef (Jvm.New (_members.JniPeerType.Class, "(Landroid/content/Context;)V", context == null ? null : Jvm.Deref (context.Handle))), JniHandleOwnership.TransferLocalRef) { }
 	}
 }
 

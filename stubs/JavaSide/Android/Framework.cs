@@ -47,10 +47,19 @@ namespace JavaSide.Android {
 	}
 
 	[JavaClass ("android/os/Bundle")]
-	public sealed class Bundle : JObject { }
+	public sealed class Bundle : JObject {
+		readonly Dictionary<string, object?> values = new ();
+
+		public void putString (string key, string? value) => values [key] = value;
+		public string? getString (string key) => values.GetValueOrDefault (key) as string;
+	}
 
 	[JavaClass ("android/view/View")]
-	public class View : JObject { }
+	public class View : JObject {
+		public Context? Context { get; }
+
+		public View (Context? context) => Context = context;
+	}
 
 	[JavaClass ("android/net/Uri")]
 	public class Uri : JObject { }

@@ -1,7 +1,64 @@
+using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Solvevo.Mediation.Adapter.Parameters;
 
 [Register ("com/solvevo/mediation/adapter/parameters/MaxAdapterResponseParameters", "", "Com.Solvevo.Mediation.Adapter.Parameters.IMaxAdapterResponseParametersInvoker")]
 public partial interface IMaxAdapterResponseParameters : IJavaObject {
+}
+
+[global::Android.Runtime.Register ("com/solvevo/mediation/adapter/parameters/MaxAdapterResponseParameters", DoNotGenerateAcw=true)]
+internal class IMaxAdapterResponseParametersInvoker : global::Java.Lang.Object, IMaxAdapterResponseParameters {
+	IntPtr class_ref;
+
+	static IntPtr java_class_ref {
+		get {
+			return _members.JniPeerType.PeerReference.Handle;
+		}
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override IntPtr ThresholdClass { get { return class_ref; } }
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
+
+	public static new IMaxAdapterResponseParameters? GetObject (IntPtr handle, JniHandleOwnership transfer)
+	{
+		return global::Java.Lang.Object.GetObject<IMaxAdapterResponseParameters> (handle, transfer);
+	}
+
+	static IntPtr Validate (IntPtr handle)
+	{
+		if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+			throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+					JNIEnv.GetClassNameFromInstance (handle), "com.solvevo.mediation.adapter.parameters.MaxAdapterResponseParameters"));
+		return handle;
+	}
+
+	protected override void Dispose (bool disposing)
+	{
+		if (this.class_ref != IntPtr.Zero)
+			JNIEnv.DeleteGlobalRef (this.class_ref);
+		this.class_ref = IntPtr.Zero;
+		base.Dispose (disposing);
+	}
+
+	public IMaxAdapterResponseParametersInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+	{
+		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+		JNIEnv.DeleteLocalRef (local_ref);
+	}
+
+	static readonly JniPeerMembers _members = new XAPeerMembers ("com/solvevo/mediation/adapter/parameters/MaxAdapterResponseParameters", typeof (IMaxAdapterResponseParametersInvoker));
 }
