@@ -48,6 +48,23 @@ files.WriteFileBytes (note, "written through the Shizuku file service");
 Console.WriteLine ($"{files.GetName (note)}: {files.ReadFileBytes (note, "UTF-8")}");
 files.Delete (note);
 
+// AppHub: the stand-in AppHub app is installed; the SDK's ArrayService collects its data and runs a direct download.
+JavaSide.Solvevo.AppHub.AppHub.Instance.Install (41, true);
+var arrayHandle = Android.Runtime.JNIEnv.StartCreateInstance ("com/solvevo/impl/sdk/array/ArrayService", "()V");
+Android.Runtime.JNIEnv.FinishCreateInstance (arrayHandle, "()V");
+var array = Java.Lang.Object.GetObject<Com.Solvevo.Impl.Sdk.Array.ArrayService> (arrayHandle, Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+array.CollectAppHubData ();
+Console.WriteLine ($"{array.AppHubPackageName} version {array.AppHubVersionCode}, direct download: {array.IsDirectDownloadEnabled?.BooleanValue ()}");
+var directAd = Java.Lang.Object.GetObject<Com.Solvevo.Impl.Sdk.Array.IArrayDirectDownloadAd> (StandIn.Jvm.NewLocalRef (new JavaSide.Solvevo.AppHub.ArrayDirectDownloadAdImpl ("com.example.game", "token-1")), Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+array.StartDirectInstallOrDownloadProcess (directAd, new Android.OS.Bundle (), new DownloadPrint ());
+
+/// <summary>Prints what AppHub's direct download reports.</summary>
+sealed class DownloadPrint : Java.Lang.Object, Com.Solvevo.Impl.Sdk.Array.ArrayService.IDirectDownloadListener {
+	public void OnAppDetailsDisplayed () => Console.WriteLine ("AppHub shows the app's details.");
+	public void OnAppDetailsDismissed () => Console.WriteLine ("AppHub's details were closed.");
+	public void OnFailure () => Console.WriteLine ("The direct download failed.");
+}
+
 /// <summary>Prints what the parts call back with.</summary>
 sealed class Print : Java.Lang.Object, ICallbackString, ICallbackInteger, ICallbackBoolean {
 	public void Callback (string? p0) => Console.WriteLine (p0?.TrimEnd ());
