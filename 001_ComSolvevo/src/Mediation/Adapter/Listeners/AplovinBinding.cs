@@ -90,4 +90,137 @@ namespace Com.Solvevo.Sdk {
 		}
 
 	}
+
+	[global::Android.Runtime.Register ("com/solvevo/sdk/SolveVoAd", DoNotGenerateAcw=true)]
+	internal class ISolveVoAdInvoker : global::Java.Lang.Object, global::Com.Solvevo.Sdk.ISolveVoAd {
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Com.Solvevo.Sdk.ISolveVoAd? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoAd> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new global::System.InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.solvevo.sdk.SolveVoAd"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ISolveVoAdInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_getSize;
+#pragma warning disable 0169
+		static Delegate GetGetSizeHandler ()
+		{
+			if (cb_getSize == null)
+				cb_getSize = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetSize);
+			return cb_getSize;
+		}
+
+		static IntPtr n_GetSize (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Solvevo.Sdk.ISolveVoAd __this = global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Size);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getSize;
+		public unsafe global::Com.Solvevo.Sdk.SolveVoAdSize Size {
+			get {
+				if (id_getSize == IntPtr.Zero)
+					id_getSize = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getSize", "()Lcom/solvevo/sdk/SolveVoAdSize;");
+				return global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.SolveVoAdSize> (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSize), global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
+		static Delegate? cb_getType;
+#pragma warning disable 0169
+		static Delegate GetGetTypeHandler ()
+		{
+			if (cb_getType == null)
+				cb_getType = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetType);
+			return cb_getType;
+		}
+
+		static IntPtr n_GetType (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Solvevo.Sdk.ISolveVoAd __this = global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Type);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getType;
+		public unsafe global::Com.Solvevo.Sdk.SolveVoAdType Type {
+			get {
+				if (id_getType == IntPtr.Zero)
+					id_getType = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getType", "()Lcom/solvevo/sdk/SolveVoAdType;");
+				return global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.SolveVoAdType> (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getType), global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
+		static Delegate? cb_getZoneId;
+#pragma warning disable 0169
+		static Delegate GetGetZoneIdHandler ()
+		{
+			if (cb_getZoneId == null)
+				cb_getZoneId = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetZoneId);
+			return cb_getZoneId;
+		}
+
+		static IntPtr n_GetZoneId (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Solvevo.Sdk.ISolveVoAd __this = global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoAd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JNIEnv.NewString (__this.ZoneId);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getZoneId;
+		public unsafe string ZoneId {
+			get {
+				if (id_getZoneId == IntPtr.Zero)
+					id_getZoneId = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getZoneId", "()Ljava/lang/String;");
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getZoneId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/solvevo/sdk/SolveVoAd", typeof (ISolveVoAdInvoker));
+	}
 }
