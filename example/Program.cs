@@ -48,9 +48,35 @@ files.WriteFileBytes (note, "written through the Shizuku file service");
 Console.WriteLine ($"{files.GetName (note)}: {files.ReadFileBytes (note, "UTF-8")}");
 files.Delete (note);
 
+// Ad SDK: the app tracks an event and sends a postback (the stand-in services record them); the stand-in ad network
+// hands an ad for a zone it knows to the app's load listener, as the SDK's loaders would.
+var made = Android.Runtime.JNIEnv.StartCreateInstance ("com/solvevo/impl/sdk/EventServiceImpl", "()V");
+Android.Runtime.JNIEnv.FinishCreateInstance (made, "()V");
+var events = Java.Lang.Object.GetObject<Com.Solvevo.Sdk.ISolveVoEventService> (made, Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+events.TrackEvent ("level_up", new System.Collections.Generic.Dictionary<string, string> { ["level"] = "2" });
+var tracked = ((JavaSide.Solvevo.Ads.EventServiceImpl) StandIn.Jvm.Deref (events.Handle)!).Tracked [0];
+Console.WriteLine ($"Tracked '{tracked.Name}' with {string.Join (", ", tracked.Parameters!)}");
+made = Android.Runtime.JNIEnv.StartCreateInstance ("com/solvevo/impl/sdk/PostbackServiceImpl", "()V");
+Android.Runtime.JNIEnv.FinishCreateInstance (made, "()V");
+var adPrint = new AdPrint ();
+#pragma warning disable CS0618
+Java.Lang.Object.GetObject<Com.Solvevo.Sdk.ISolveVoPostbackService> (made, Android.Runtime.JniHandleOwnership.TransferLocalRef)!.DispatchPostbackAsync ("https://example.org/pb?id=1", adPrint);
+#pragma warning restore CS0618
+var network = JavaSide.Solvevo.Ads.AdNetwork.Instance;
+network.Zones.Add ("home");
+network.loadNextAdForZoneId ("home", JavaSide.Solvevo.Ads.SolveVoAdSize.BANNER, JavaSide.Solvevo.Ads.SolveVoAdType.REGULAR, (StandIn.JObject) StandIn.Jvm.Deref (adPrint.Handle)!);
+
 /// <summary>Prints what the parts call back with.</summary>
 sealed class Print : Java.Lang.Object, ICallbackString, ICallbackInteger, ICallbackBoolean {
 	public void Callback (string? p0) => Console.WriteLine (p0?.TrimEnd ());
 	public void Callback (int p0) => Console.WriteLine ($"Pairing port: {p0}");
 	public void Callback (bool p0) => Console.WriteLine ($"Done: {p0}");
+}
+
+/// <summary>Prints what the ad SDK calls back with.</summary>
+sealed class AdPrint : Java.Lang.Object, Com.Solvevo.Sdk.ISolveVoAdLoadListener, Com.Solvevo.Sdk.ISolveVoPostbackListener {
+	public void AdReceived (Com.Solvevo.Sdk.ISolveVoAd p0) => Console.WriteLine ($"Ad for zone '{p0.ZoneId}': {p0.Size} {p0.Type}");
+	public void FailedToReceiveAd (int p0) => Console.WriteLine ($"No ad: {p0}");
+	public void OnPostbackSuccess (string p0) => Console.WriteLine ($"Postback sent: {p0}");
+	public void OnPostbackFailure (string p0, int p1) => Console.WriteLine ($"Postback failed ({p1}): {p0}");
 }
