@@ -73,5 +73,8 @@ namespace Android.Net {
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
 	public class Uri : Java.Lang.Object {
 		public Uri (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public static Uri? Parse (string? uriString)
+			=> Java.Lang.Object.GetObject<Uri> (Jvm.NewLocalRef (Jvm.CallStatic ("android/net/Uri", "parse", "(Ljava/lang/String;)Landroid/net/Uri;", uriString)), JniHandleOwnership.TransferLocalRef);
 	}
 }

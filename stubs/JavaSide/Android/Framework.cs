@@ -53,7 +53,13 @@ namespace JavaSide.Android {
 	public class View : JObject { }
 
 	[JavaClass ("android/net/Uri")]
-	public class Uri : JObject { }
+	public class Uri : JObject {
+		string? text;
+
+		public static Uri parse (string uriString) => new () { text = uriString };
+
+		public override string ToString () => text!;
+	}
 
 	[JavaClass ("android/content/BroadcastReceiver")]
 	public abstract class BroadcastReceiver : JObject {
