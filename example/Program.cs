@@ -1,6 +1,7 @@
 // Uses the parts as an app would, against the stand-in runtime and Java side (see README).
 using System;
 using Android.App;
+using Android.Runtime;
 using Com.Norletro.Adbxamarin.Adb;
 using Com.Norletro.Minterface;
 using Com.Norletro.Notificationlib;
@@ -48,9 +49,30 @@ files.WriteFileBytes (note, "written through the Shizuku file service");
 Console.WriteLine ($"{files.GetName (note)}: {files.ReadFileBytes (note, "UTF-8")}");
 files.Delete (note);
 
+// Ad SDK configuration: the builder keeps what the app set, the SDK configuration works out the user's consent
+// geography from the country, and a consent service in an app without a supported consent platform reports why.
+T MakeSdk<T> (string cls, string sig, params JValue [] args) where T : class, IJavaObject
+{
+	var h = JNIEnv.StartCreateInstance (cls, sig, args);
+	JNIEnv.FinishCreateInstance (h, sig, args);
+	return Java.Lang.Object.GetObject<T> (h, JniHandleOwnership.TransferLocalRef)!;
+}
+var init = MakeSdk<Com.Solvevo.Sdk.ISolveVoSdkInitializationConfigurationBuilder> ("com/solvevo/impl/sdk/SolveVoSdkInitializationConfigurationImpl$BuilderImpl",
+	"(Ljava/lang/String;)V", new JValue (JNIEnv.NewString ("k-123"))).SetMediationProvider ("max").SetPluginVersion ("1.2").Build ();
+Console.WriteLine ($"SDK key {init.SdkKey}, mediation provider {init.MediationProvider}, plugin {init.PluginVersion}");
+var sdk = MakeSdk<Com.Solvevo.Sdk.ISolveVoSdkConfiguration> ("com/solvevo/impl/sdk/SolveVoSdkConfigurationImpl", "(Ljava/lang/String;ZLjava/util/List;)V",
+	new JValue (JNIEnv.NewString ("FR")), new JValue (false), new JValue (IntPtr.Zero));
+Console.WriteLine ($"User in {sdk.CountryCode}: geography {sdk.ConsentFlowUserGeography}, consent dialog {sdk.ConsentDialogState}");
+MakeSdk<Com.Solvevo.Sdk.ISolveVoCmpService> ("com/solvevo/impl/sdk/SolveVoCmpServiceImpl", "(Z)V", new JValue (false)).ShowCmpForExistingUser (new Activity (), new ConsentDone ());
+
 /// <summary>Prints what the parts call back with.</summary>
 sealed class Print : Java.Lang.Object, ICallbackString, ICallbackInteger, ICallbackBoolean {
 	public void Callback (string? p0) => Console.WriteLine (p0?.TrimEnd ());
 	public void Callback (int p0) => Console.WriteLine ($"Pairing port: {p0}");
 	public void Callback (bool p0) => Console.WriteLine ($"Done: {p0}");
+}
+
+/// <summary>Prints how the consent flow ended.</summary>
+sealed class ConsentDone : Java.Lang.Object, Com.Solvevo.Sdk.ISolveVoCmpServiceOnCompletedListener {
+	public void OnCompleted (Com.Solvevo.Sdk.ISolveVoCmpError p0) => Console.WriteLine (p0 == null ? "Consent flow completed." : $"Consent flow: {p0.Code}: {p0.Message}");
 }
