@@ -51,9 +51,7 @@ files.Delete (note);
 
 // AppHub: the stand-in AppHub app is installed; the SDK's ArrayService collects its data and runs a direct download.
 JavaSide.Solvevo.AppHub.AppHub.Instance.Install (41, true);
-var arrayHandle = Android.Runtime.JNIEnv.StartCreateInstance ("com/solvevo/impl/sdk/array/ArrayService", "()V");
-Android.Runtime.JNIEnv.FinishCreateInstance (arrayHandle, "()V");
-var array = Java.Lang.Object.GetObject<Com.Solvevo.Impl.Sdk.Array.ArrayService> (arrayHandle, Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+var array = MakeSdk<Com.Solvevo.Impl.Sdk.Array.ArrayService> ("com/solvevo/impl/sdk/array/ArrayService", "()V");
 array.CollectAppHubData ();
 Console.WriteLine ($"{array.AppHubPackageName} version {array.AppHubVersionCode}, direct download: {array.IsDirectDownloadEnabled?.BooleanValue ()}");
 var directAd = Java.Lang.Object.GetObject<Com.Solvevo.Impl.Sdk.Array.IArrayDirectDownloadAd> (StandIn.Jvm.NewLocalRef (new JavaSide.Solvevo.AppHub.ArrayDirectDownloadAdImpl ("com.example.game", "token-1")), Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
@@ -61,17 +59,13 @@ array.StartDirectInstallOrDownloadProcess (directAd, new Android.OS.Bundle (), n
 
 // Ad SDK: the app tracks an event and sends a postback (the stand-in services record them); the stand-in ad network
 // hands an ad for a zone it knows to the app's load listener, as the SDK's loaders would.
-var made = Android.Runtime.JNIEnv.StartCreateInstance ("com/solvevo/impl/sdk/EventServiceImpl", "()V");
-Android.Runtime.JNIEnv.FinishCreateInstance (made, "()V");
-var events = Java.Lang.Object.GetObject<Com.Solvevo.Sdk.ISolveVoEventService> (made, Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+var events = MakeSdk<Com.Solvevo.Sdk.ISolveVoEventService> ("com/solvevo/impl/sdk/EventServiceImpl", "()V");
 events.TrackEvent ("level_up", new System.Collections.Generic.Dictionary<string, string> { ["level"] = "2" });
 var tracked = ((JavaSide.Solvevo.Ads.EventServiceImpl) StandIn.Jvm.Deref (events.Handle)!).Tracked [0];
 Console.WriteLine ($"Tracked '{tracked.Name}' with {string.Join (", ", tracked.Parameters!)}");
-made = Android.Runtime.JNIEnv.StartCreateInstance ("com/solvevo/impl/sdk/PostbackServiceImpl", "()V");
-Android.Runtime.JNIEnv.FinishCreateInstance (made, "()V");
 var adPrint = new AdPrint ();
 #pragma warning disable CS0618
-Java.Lang.Object.GetObject<Com.Solvevo.Sdk.ISolveVoPostbackService> (made, Android.Runtime.JniHandleOwnership.TransferLocalRef)!.DispatchPostbackAsync ("https://example.org/pb?id=1", adPrint);
+MakeSdk<Com.Solvevo.Sdk.ISolveVoPostbackService> ("com/solvevo/impl/sdk/PostbackServiceImpl", "()V").DispatchPostbackAsync ("https://example.org/pb?id=1", adPrint);
 #pragma warning restore CS0618
 var network = JavaSide.Solvevo.Ads.AdNetwork.Instance;
 network.Zones.Add ("home");
