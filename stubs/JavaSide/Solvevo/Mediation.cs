@@ -89,13 +89,10 @@ namespace JavaSide.Solvevo.Mediation {
 	}
 
 	[JavaClass ("com/solvevo/mediation/MaxNetworkResponseInfo$AdLoadState")]
-	public sealed class AdLoadState : JObject {
+	public sealed class AdLoadState : Java.Enum {
 		public static readonly AdLoadState AD_LOAD_NOT_ATTEMPTED = new ("AD_LOAD_NOT_ATTEMPTED"), AD_LOADED = new ("AD_LOADED"), FAILED_TO_LOAD = new ("FAILED_TO_LOAD");
-		readonly string n;
 
-		AdLoadState (string name) => n = name;
-
-		public string name () => n;
+		AdLoadState (string name) : base (name) { }
 	}
 
 	[JavaClass ("com/solvevo/impl/mediation/MaxMediatedNetworkInfoImpl")]

@@ -96,21 +96,15 @@ namespace JavaSide.Solvevo.Sdk {
 	}
 
 	[JavaClass ("com/solvevo/sdk/SolveVoSdkConfiguration$ConsentDialogState")]
-	public sealed class ConsentDialogState : JObject {
+	public sealed class ConsentDialogState : Java.Enum {
 		public static readonly ConsentDialogState UNKNOWN = new ("UNKNOWN"), APPLIES = new ("APPLIES"), DOES_NOT_APPLY = new ("DOES_NOT_APPLY");
-		readonly string n;
-		ConsentDialogState (string name) => n = name;
-		public string name () => n;
-		public override string ToString () => name ();
+		ConsentDialogState (string name) : base (name) { }
 	}
 
 	[JavaClass ("com/solvevo/sdk/SolveVoSdkConfiguration$ConsentFlowUserGeography")]
-	public sealed class ConsentFlowUserGeography : JObject {
+	public sealed class ConsentFlowUserGeography : Java.Enum {
 		public static readonly ConsentFlowUserGeography UNKNOWN = new ("UNKNOWN"), GDPR = new ("GDPR"), OTHER = new ("OTHER");
-		readonly string n;
-		ConsentFlowUserGeography (string name) => n = name;
-		public string name () => n;
-		public override string ToString () => name ();
+		ConsentFlowUserGeography (string name) : base (name) { }
 	}
 
 	[JavaClass ("com/solvevo/impl/sdk/SolveVoSdkConfigurationImpl")]
@@ -156,12 +150,9 @@ namespace JavaSide.Solvevo.Sdk {
 	}
 
 	[JavaClass ("com/solvevo/sdk/SolveVoCmpError$Code")]
-	public sealed class SolveVoCmpErrorCode : JObject {
+	public sealed class SolveVoCmpErrorCode : Java.Enum {
 		public static readonly SolveVoCmpErrorCode INTEGRATION_ERROR = new ("INTEGRATION_ERROR");
-		readonly string n;
-		SolveVoCmpErrorCode (string name) => n = name;
-		public string name () => n;
-		public override string ToString () => name ();
+		SolveVoCmpErrorCode (string name) : base (name) { }
 	}
 
 	[JavaClass ("com/solvevo/impl/sdk/SolveVoCmpErrorImpl")]
