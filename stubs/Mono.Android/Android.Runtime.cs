@@ -28,15 +28,11 @@ namespace Android.Runtime {
 	}
 
 	[AttributeUsage (AttributeTargets.All)]
-	public sealed class PreserveAttribute : Attribute {
-		public bool AllMembers;
-		public bool Conditional;
-	}
+	public sealed class PreserveAttribute : Attribute;
 
 	public enum JniHandleOwnership {
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
 	}
 
 	public interface IJavaObject : IDisposable {
@@ -95,8 +91,6 @@ namespace Android.Runtime {
 		{
 			if (transfer == JniHandleOwnership.TransferLocalRef)
 				DeleteLocalRef (handle);
-			else if (transfer == JniHandleOwnership.TransferGlobalRef)
-				DeleteGlobalRef (handle);
 		}
 
 		/// <summary>The Java value of a managed element: a peer's object, or the string or primitive itself.</summary>

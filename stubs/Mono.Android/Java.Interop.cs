@@ -119,13 +119,8 @@ namespace Java.Interop {
 	}
 
 	public static class TypeManager {
-		static readonly List<(string [] Packages, Converter<string, Type> [] Lookups)> registered = new ();
-
-		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups)
-		{
-			lock (registered)
-				registered.Add ((packages, lookups));
-		}
+		/// <summary>The stand-in finds wrapper types by their [Register] names, so no package lookup needs keeping.</summary>
+		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups) { }
 
 		/// <summary>Each mapping is "javaType:managedType"; returns the managed name mapped to javaType, or null.</summary>
 		public static string? LookupTypeMapping (string [] mappings, string javaType)
