@@ -124,38 +124,6 @@ internal class ISolveVoTermsAndPrivacyPolicyFlowSettingsInvoker : global::Java.L
 		}
 	}
 
-	static Delegate? cb_isEnabled;
-#pragma warning disable 0169
-	static Delegate GetIsEnabledHandler ()
-	{
-		if (cb_isEnabled == null)
-			cb_isEnabled = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsEnabled);
-		return cb_isEnabled;
-	}
-
-	static bool n_IsEnabled (IntPtr jnienv, IntPtr native__this)
-	{
-		global::Com.Solvevo.Sdk.ISolveVoTermsAndPrivacyPolicyFlowSettings __this = global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoTermsAndPrivacyPolicyFlowSettings> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return __this.Enabled;
-	}
-#pragma warning restore 0169
-
-	static Delegate? cb_setEnabled_Z;
-#pragma warning disable 0169
-	static Delegate GetSetEnabled_ZHandler ()
-	{
-		if (cb_setEnabled_Z == null)
-			cb_setEnabled_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetEnabled_Z);
-		return cb_setEnabled_Z;
-	}
-
-	static void n_SetEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
-	{
-		global::Com.Solvevo.Sdk.ISolveVoTermsAndPrivacyPolicyFlowSettings __this = global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoTermsAndPrivacyPolicyFlowSettings> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		__this.Enabled = value;
-	}
-#pragma warning restore 0169
-
 	IntPtr id_isEnabled;
 	IntPtr id_setEnabled_Z;
 	public unsafe bool Enabled {
@@ -173,39 +141,6 @@ internal class ISolveVoTermsAndPrivacyPolicyFlowSettingsInvoker : global::Java.L
 		}
 	}
 
-	static Delegate? cb_getPrivacyPolicyUri;
-#pragma warning disable 0169
-	static Delegate GetGetPrivacyPolicyUriHandler ()
-	{
-		if (cb_getPrivacyPolicyUri == null)
-			cb_getPrivacyPolicyUri = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetPrivacyPolicyUri);
-		return cb_getPrivacyPolicyUri;
-	}
-
-	static IntPtr n_GetPrivacyPolicyUri (IntPtr jnienv, IntPtr native__this)
-	{
-		global::Com.Solvevo.Sdk.ISolveVoTermsAndPrivacyPolicyFlowSettings __this = global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoTermsAndPrivacyPolicyFlowSettings> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.PrivacyPolicyUri);
-	}
-#pragma warning restore 0169
-
-	static Delegate? cb_setPrivacyPolicyUri_Landroid_net_Uri_;
-#pragma warning disable 0169
-	static Delegate GetSetPrivacyPolicyUri_Landroid_net_Uri_Handler ()
-	{
-		if (cb_setPrivacyPolicyUri_Landroid_net_Uri_ == null)
-			cb_setPrivacyPolicyUri_Landroid_net_Uri_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetPrivacyPolicyUri_Landroid_net_Uri_);
-		return cb_setPrivacyPolicyUri_Landroid_net_Uri_;
-	}
-
-	static void n_SetPrivacyPolicyUri_Landroid_net_Uri_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
-	{
-		global::Com.Solvevo.Sdk.ISolveVoTermsAndPrivacyPolicyFlowSettings __this = global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoTermsAndPrivacyPolicyFlowSettings> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		global::Android.Net.Uri? value = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_value, JniHandleOwnership.DoNotTransfer);
-		__this.PrivacyPolicyUri = value;
-	}
-#pragma warning restore 0169
-
 	IntPtr id_getPrivacyPolicyUri;
 	IntPtr id_setPrivacyPolicyUri_Landroid_net_Uri_;
 	public unsafe global::Android.Net.Uri? PrivacyPolicyUri {
@@ -222,39 +157,6 @@ internal class ISolveVoTermsAndPrivacyPolicyFlowSettingsInvoker : global::Java.L
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPrivacyPolicyUri_Landroid_net_Uri_, __args);
 		}
 	}
-
-	static Delegate? cb_getTermsOfServiceUri;
-#pragma warning disable 0169
-	static Delegate GetGetTermsOfServiceUriHandler ()
-	{
-		if (cb_getTermsOfServiceUri == null)
-			cb_getTermsOfServiceUri = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetTermsOfServiceUri);
-		return cb_getTermsOfServiceUri;
-	}
-
-	static IntPtr n_GetTermsOfServiceUri (IntPtr jnienv, IntPtr native__this)
-	{
-		global::Com.Solvevo.Sdk.ISolveVoTermsAndPrivacyPolicyFlowSettings __this = global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoTermsAndPrivacyPolicyFlowSettings> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.TermsOfServiceUri);
-	}
-#pragma warning restore 0169
-
-	static Delegate? cb_setTermsOfServiceUri_Landroid_net_Uri_;
-#pragma warning disable 0169
-	static Delegate GetSetTermsOfServiceUri_Landroid_net_Uri_Handler ()
-	{
-		if (cb_setTermsOfServiceUri_Landroid_net_Uri_ == null)
-			cb_setTermsOfServiceUri_Landroid_net_Uri_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetTermsOfServiceUri_Landroid_net_Uri_);
-		return cb_setTermsOfServiceUri_Landroid_net_Uri_;
-	}
-
-	static void n_SetTermsOfServiceUri_Landroid_net_Uri_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
-	{
-		global::Com.Solvevo.Sdk.ISolveVoTermsAndPrivacyPolicyFlowSettings __this = global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoTermsAndPrivacyPolicyFlowSettings> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		global::Android.Net.Uri? value = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_value, JniHandleOwnership.DoNotTransfer);
-		__this.TermsOfServiceUri = value;
-	}
-#pragma warning restore 0169
 
 	IntPtr id_getTermsOfServiceUri;
 	IntPtr id_setTermsOfServiceUri_Landroid_net_Uri_;
