@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Solvevo.Sdk;
 
 /// <summary>
-/// Binds the Java SolveVoPostbackListener interface; the file name differs from the type name.
+/// Binds the Java SolveVoPostbackListener interface.
 /// </summary>
 [Register("com/solvevo/sdk/SolveVoPostbackListener", "", "Com.Solvevo.Sdk.ISolveVoPostbackListenerInvoker")]
 public interface ISolveVoPostbackListener : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
