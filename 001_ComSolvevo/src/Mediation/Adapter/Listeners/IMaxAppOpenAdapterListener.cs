@@ -7,7 +7,7 @@ namespace Com.Solvevo.Mediation.Adapter.Listeners {
 	/// Java calls a method, the runtime finds the matching member by its Java name and JNI
 	/// signature, then uses the named invoker type and handler getter to dispatch the call. If any
 	/// of these strings is renamed or mistyped, lookup fails at run time rather than at compile
-	/// time. Each callback comes as a pair: one overload takes no arguments and one takes an extra
+	/// time. Most callbacks come as a pair: the second overload takes the same arguments and an extra
 	/// android.os.Bundle. The two differ only in JNI signature, for example "()V" against
 	/// "(Landroid/os/Bundle;)V". An implementer must handle both, because either may be called.
 	/// </summary>
