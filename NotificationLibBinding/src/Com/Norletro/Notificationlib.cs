@@ -68,11 +68,11 @@ namespace Com.Norletro.Notificationlib {
 	
 			// GetType() rather than the binding type is passed, so a managed subclass is created
 			// as its own Java class.
-			global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The handle must be attached before FinishCreateInstance, because any Java
 			// constructor call deferred to it needs this peer to exist. TransferLocalRef hands the
 			// local reference over to the wrapper.
-			SetHandle (o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 	}
@@ -113,8 +113,8 @@ namespace Com.Norletro.Notificationlib {
 			if (Handle != global::System.IntPtr.Zero)
 				return;
 	
-			global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 		/// <summary>
@@ -201,8 +201,8 @@ namespace Com.Norletro.Notificationlib {
 			if (Handle != global::System.IntPtr.Zero)
 				return;
 	
-			global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 		static global::System.Delegate? cb_AndroidNotificationTimeIntervalTrigger_Ljava_lang_String_arrayLjava_lang_String_II;
