@@ -54,19 +54,19 @@ namespace JavaSide.Solvevo.Sdk {
 
 	[JavaClass ("com/solvevo/impl/sdk/SolveVoSdkInitializationConfigurationImpl")]
 	public sealed class SolveVoSdkInitializationConfigurationImpl : JObject, SolveVoSdkInitializationConfiguration {
-		readonly SolveVoSdkInitializationConfigurationBuilderImpl b;
+		readonly SolveVoSdkInitializationConfigurationBuilderImpl values;
 
 		/// <summary>Keeps a copy of the builder's values as they were when build was called.</summary>
-		internal SolveVoSdkInitializationConfigurationImpl (SolveVoSdkInitializationConfigurationBuilderImpl values) => b = values;
+		internal SolveVoSdkInitializationConfigurationImpl (SolveVoSdkInitializationConfigurationBuilderImpl values) => this.values = values;
 
-		public string getSdkKey () => b.sdkKey;
-		public string? getMediationProvider () => b.mediationProvider;
-		public string? getPluginVersion () => b.pluginVersion;
-		public List<object?>? getAdUnitIds () => b.adUnitIds;
-		public List<object?>? getTestDeviceAdvertisingIds () => b.testDeviceAdvertisingIds;
-		public bool isExceptionHandlerEnabled () => b.exceptionHandlerEnabled;
+		public string getSdkKey () => values.sdkKey;
+		public string? getMediationProvider () => values.mediationProvider;
+		public string? getPluginVersion () => values.pluginVersion;
+		public List<object?>? getAdUnitIds () => values.adUnitIds;
+		public List<object?>? getTestDeviceAdvertisingIds () => values.testDeviceAdvertisingIds;
+		public bool isExceptionHandlerEnabled () => values.exceptionHandlerEnabled;
 		[Sig ("()Lcom/solvevo/mediation/MaxSegmentCollection;")]
-		public JObject? getSegmentCollection () => b.segmentCollection;
+		public JObject? getSegmentCollection () => values.segmentCollection;
 	}
 
 	[JavaClass ("com/solvevo/mediation/MaxSegment")]
