@@ -14,7 +14,7 @@ public sealed class RecordingCallback : JObject, CallbackString {
 	public void callback (string? value) => Got = value;
 }
 
-/// <summary>Managed callbacks, as an app writes them; Java reaches them through 003's n_ handlers.</summary>
+/// <summary>Managed callbacks, as an app writes them; Java reaches them through CallbackLibBinding's n_ handlers.</summary>
 public sealed class Callbacks : Java.Lang.Object, ICallbackString, ICallbackBoolean, ICallbackInteger, ICallbackDone {
 	public string? Text;
 	public bool? Flag;

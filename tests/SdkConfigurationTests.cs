@@ -9,7 +9,7 @@ using Uri = Android.Net.Uri;
 
 namespace Tests;
 
-/// <summary>A consent flow listener as an app writes it; Java reaches it through 001's n_OnCompleted.</summary>
+/// <summary>A consent flow listener as an app writes it; Java reaches it through AplovinBinding's n_OnCompleted.</summary>
 public sealed class CmpListener : Java.Lang.Object, ISolveVoCmpServiceOnCompletedListener {
 	public readonly List<ISolveVoCmpError?> Calls = new ();
 	public void OnCompleted (ISolveVoCmpError p0) => Calls.Add (p0);
