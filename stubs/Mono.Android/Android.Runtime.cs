@@ -101,7 +101,7 @@ namespace Android.Runtime {
 			if (value == null || value is T && value is not JObject)
 				return (T) value!;
 			var h = Jvm.NewLocalRef (value);
-			return (T) (object) Java.Lang.Object.GetObject (h, JniHandleOwnership.TransferLocalRef, typeof (T))!;
+			return (T) Java.Lang.Object.GetObject (h, JniHandleOwnership.TransferLocalRef, typeof (T))!;
 		}
 
 		public static string? GetString (IntPtr value, JniHandleOwnership transfer)
