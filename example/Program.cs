@@ -36,12 +36,12 @@ adb.Shutdown ();
 
 // Shizuku: the stand-in service is installed; the app launches it, asks for the permission (the user grants it),
 // binds the user service and writes and reads a file through it.
-var device = JavaSide.Norletro.Shizuku.ShizukuService.Instance;
-device.Installed = true;
+var service = JavaSide.Norletro.Shizuku.ShizukuService.Instance;
+service.Installed = true;
 var shizuku = Com.Norletro.Shizuku.ShizukuExtenPublicClasses.GetInstance (Application.Context)!;
 shizuku.LaunchShizukuApp ();
 shizuku.GrantShizkuPermission (new Activity (), print);
-device.Answer (true);
+service.Answer (true);
 shizuku.OnShizukuBind (print);
 var files = shizuku.IFileShizuku;
 var note = System.IO.Path.Combine (System.IO.Path.GetTempPath (), $"shizuku-example-{Environment.ProcessId}.txt");
