@@ -14,8 +14,8 @@ namespace Com.Solvevo.Impl.Mediation.NativeAds {
 		static Delegate? cb_getClickableViews;
 #pragma warning disable 0169
 		/// <summary>
-		/// This name is referenced from the getter's Register attribute, so Java overrides can
-		/// reach managed code; renaming it breaks that link.
+		/// This name is referenced from the getter's Register attribute, so Java calls can
+		/// reach managed overrides; renaming it breaks that link.
 		/// </summary>
 		static Delegate GetGetClickableViewsHandler ()
 		{
