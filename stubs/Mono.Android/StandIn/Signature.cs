@@ -40,9 +40,5 @@ namespace StandIn {
 				};
 			return args;
 		}
-
-		/// <summary>A result as JNI hands it back: a new local reference for an object, the value itself otherwise.</summary>
-		public static object? ToNative (string signature, object? result)
-			=> IsReference (Parse (signature).Return) ? Jvm.NewLocalRef (result) : result;
 	}
 }
